@@ -1,0 +1,81 @@
+using UnityEngine;
+using System.Collections;
+using LitJson;
+using System.Collections.Generic;
+
+public class JSON_D : MonoBehaviour {
+	
+	public string urlclick;
+	
+	IEnumerator Start(){
+		
+		///////////////// if no internect connection then loading game ///////////////////
+		
+		if(Application.internetReachability==NetworkReachability.NotReachable)
+		{
+			Application.LoadLevel("MainMenu");
+		}
+		
+		///////// proceed only if internet is connected /////////
+		if(Application.internetReachability==NetworkReachability.ReachableViaCarrierDataNetwork ||
+		   Application.internetReachability==NetworkReachability.ReachableViaLocalAreaNetwork)
+		{
+		string url = "https://raw.githubusercontent.com/sample-studio/github.io/master/index.html";
+		
+		WWW www = new WWW(url);
+		yield return www;
+		
+		if (www.error == null){
+			
+			Processjson(www.data);}
+		
+		else{
+			Debug.Log("ERROR: " + www.error);
+			Application.LoadLevel("MainMenu");
+		}
+		}
+		else
+		{
+			Application.LoadLevel("MainMenu");
+		}
+		
+	}
+	
+	
+	
+	
+	void Processjson(string jsonString){
+		
+		
+	JsonData jsonvale=JsonMapper.ToObject(jsonString);
+		
+
+		JsonScriptExample dd=new JsonScriptExample();
+		dd.title=jsonvale["title"].ToString();
+		dd.id=jsonvale["ID"].ToString();
+
+		dd.but_title=new ArrayList();
+		dd.but_image=new ArrayList();
+
+			
+			Debug.Log(jsonvale["buttons"][1]["title"].ToString());
+		urlclick=jsonvale["buttons"][1]["title"].ToString();
+		
+			Debug.Log(jsonvale["buttons"][0]["title"].ToString());
+		
+		GetComponent<ImageLoader>().url=jsonvale["buttons"][0]["title"].ToString();
+		GetComponent<ImageLoader>().Startingnow();
+		for(int i=0;i<jsonvale["buttons"].Count;i++){
+			dd.but_title.Add(jsonvale["buttons"][i]["title"].ToString());
+			dd.but_image.Add(jsonvale["buttons"][i]["image"].ToString());
+			}
+	
+        }
+	
+	public void adsclick(){
+		
+		Application.OpenURL(urlclick);
+		
+		Application.LoadLevel("MainMenu");
+	}
+}
