@@ -6,6 +6,8 @@ using System.Collections.Generic;
 public class JSON_D : MonoBehaviour {
 	
 	public string urlclick;
+	public string url = "https://raw.githubusercontent.com/sample-studio/github.io/master/index.html";
+	public JsonScriptExample dd;
 	
 	IEnumerator Start(){
 		
@@ -20,7 +22,6 @@ public class JSON_D : MonoBehaviour {
 		if(Application.internetReachability==NetworkReachability.ReachableViaCarrierDataNetwork ||
 		   Application.internetReachability==NetworkReachability.ReachableViaLocalAreaNetwork)
 		{
-		string url = "https://raw.githubusercontent.com/sample-studio/github.io/master/index.html";
 		
 		WWW www = new WWW(url);
 		yield return www;
@@ -50,7 +51,7 @@ public class JSON_D : MonoBehaviour {
 	JsonData jsonvale=JsonMapper.ToObject(jsonString);
 		
 
-		JsonScriptExample dd=new JsonScriptExample();
+		dd=new JsonScriptExample();
 		dd.title=jsonvale["title"].ToString();
 		dd.id=jsonvale["ID"].ToString();
 
