@@ -28,7 +28,7 @@ public class JSON_D : MonoBehaviour {
 		
 		if (www.error == null){
 			
-			Processjson(www.data);}
+			try{Processjson(www.data);}catch{Application.LoadLevel("MainMenu");}}
 		
 		else{
 			Debug.Log("ERROR: " + www.error);
