@@ -48,27 +48,27 @@ public class JSON_D : MonoBehaviour {
 	void Processjson(string jsonString){
 		
 		
-	JsonData jsonvale=JsonMapper.ToObject(jsonString);
+	JsonData json=JsonMapper.ToObject(jsonString);
 		
 
 		dd=new JsonScriptExample();
-		dd.title=jsonvale["title"].ToString();
-		dd.id=jsonvale["ID"].ToString();
+		dd.title=json["title"].ToString();
+		dd.id=json["ID"].ToString();
 
 		dd.but_title=new ArrayList();
 		dd.but_image=new ArrayList();
 
 			
-			Debug.Log(jsonvale["buttons"][1]["title"].ToString());
-		urlclick=jsonvale["buttons"][1]["title"].ToString();
+			Debug.Log(json["buttons"][1]["title"].ToString());
+		urlclick=json["buttons"][1]["title"].ToString();
 		
-			Debug.Log(jsonvale["buttons"][0]["title"].ToString());
+			Debug.Log(json["buttons"][0]["title"].ToString());
 		
-		GetComponent<ImageLoader>().url=jsonvale["buttons"][0]["title"].ToString();
+		GetComponent<ImageLoader>().url=json["buttons"][0]["title"].ToString();
 		GetComponent<ImageLoader>().Startingnow();
-		for(int i=0;i<jsonvale["buttons"].Count;i++){
-			dd.but_title.Add(jsonvale["buttons"][i]["title"].ToString());
-			dd.but_image.Add(jsonvale["buttons"][i]["image"].ToString());
+		for(int i=0;i<json["buttons"].Count;i++){
+			dd.but_title.Add(json["buttons"][i]["title"].ToString());
+			dd.but_image.Add(json["buttons"][i]["image"].ToString());
 			}
 	
         }
