@@ -7,7 +7,7 @@ public class JSON_D : MonoBehaviour {
 	
 	public string urlclick;
 	public string url = "https://raw.githubusercontent.com/sample-studio/github.io/master/index.html";
-	public JsonScriptExample dd;
+	public JsonScriptExample ad;
 	
 	IEnumerator Start(){
 		
@@ -51,12 +51,12 @@ public class JSON_D : MonoBehaviour {
 	JsonData json=JsonMapper.ToObject(jsonString);
 		
 
-		dd=new JsonScriptExample();
-		dd.title=json["title"].ToString();
-		dd.id=json["ID"].ToString();
+		ad=new JsonScriptExample();
+		ad.title=json["title"].ToString();
+		ad.id=json["ID"].ToString();
 
-		dd.but_title=new ArrayList();
-		dd.but_image=new ArrayList();
+		ad.but_title=new ArrayList();
+		ad.but_image=new ArrayList();
 
 			
 			Debug.Log(json["buttons"][1]["title"].ToString());
@@ -67,8 +67,8 @@ public class JSON_D : MonoBehaviour {
 		GetComponent<ImageLoader>().url=json["buttons"][0]["title"].ToString();
 		GetComponent<ImageLoader>().Startingnow();
 		for(int i=0;i<json["buttons"].Count;i++){
-			dd.but_title.Add(json["buttons"][i]["title"].ToString());
-			dd.but_image.Add(json["buttons"][i]["image"].ToString());
+			ad.but_title.Add(json["buttons"][i]["title"].ToString());
+			ad.but_image.Add(json["buttons"][i]["image"].ToString());
 			}
 	
         }
