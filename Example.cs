@@ -2,9 +2,9 @@
 class Example {
 	static void Main(string[] args){
 		new ImageLoader();
-		JSON_D ad=new JSON_D();
-		if(args.Length>0) ad.url=args[0];
-		ad.StartCoroutine("Start");
-		ad.adsclick();
+		JSON_D screen=new JSON_D();
+		if(args.Length>0) screen.url=args[0];
+		screen.StartCoroutine("Start");
+		screen.adsclick();
 	}
 }
